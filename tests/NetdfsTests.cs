@@ -60,4 +60,22 @@ public class NetdfsTests
         request.Encode_in(buffer);
         Assert.Contains(@"\\domain\dfs", Encoding.Unicode.GetString(buffer.GetBuffer()));
     }
+
+    [Fact]
+    public void NetrDfsEnumExMessageAndReply()
+    {
+        var request = new Netdfs.NetrDfsEnumEx(@"\\domain\dfs", 200, 0xffff, new Netdfs.DfsEnumStruct(), new NdrLong(0));
+        var buffer = new NdrBuffer(new byte[1024], 0);
+        request.Encode(buffer);
+        var bytes = buffer.GetBuffer();
+        Assert.Equal(new byte[] { 5, 0 }, bytes[..2]);
+        Assert.Contains(@"\\domain\dfs", Encoding.Unicode.GetString(bytes));
+        var error = Assert.Throws<Java.Lang.Throwable>(() => request.Decode(new NdrBuffer(bytes, 0)));
+        Assert.Contains("Unexpected ptype", error.Message);
+
+        var reply = new byte[] { 0, 0, 0, 0, 1, 0, 0, 0, 3, 0, 0, 0, 2, 0, 0, 0 };
+        request.Decode_out(new NdrBuffer(reply, 0));
+        Assert.Equal(3, request.Totalentries.Value);
+        Assert.Equal(2, request.Retval);
+    }
 }
