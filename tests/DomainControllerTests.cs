@@ -24,9 +24,13 @@ public class DomainControllerTests
     {
         var dc = NbtAddress.GetByName("TESTDC");
         Assert.Equal(Address, dc.HostAddress);
+        Assert.Equal("TESTDC", dc.FirstCalledName());
+        Assert.True(NbtAddress.IsWINS(dc.InetAddress));
         Assert.True(dc.IsActive);
         Assert.InRange(dc.NodeType, NbtAddress.BNode, NbtAddress.HNode);
         Assert.Equal(6, dc.GetMacAddress().Length);
+        Assert.Equal(Address, NbtAddress.GetByName(Domain, 0x1c, null).HostAddress);
+        Assert.Single(NbtAddress.GetAllByName("TESTDC", 0x20, null, NbtAddress.WINSAddress));
         var names = NbtAddress.GetAllByAddress(Address).Select(a => a.ToString()).ToList();
         Assert.Contains(names, n => n.StartsWith("TESTDC<20>"));
         Assert.Contains(names, n => n.StartsWith(Domain + "<1c>", StringComparison.OrdinalIgnoreCase));
