@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
-using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace Android.Runtime
@@ -98,7 +97,7 @@ namespace Android.Runtime
 			throw new Java.Lang.Throwable (message);
 		}
 
-		internal static unsafe string ToJavaString (IntPtr value)
+		internal static string ToJavaString (IntPtr value)
 		{
 			if (toString == IntPtr.Zero)
 				toString = GetMethodID (FindClass ("java/lang/Object"), "toString", "()Ljava/lang/String;");

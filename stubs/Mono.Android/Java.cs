@@ -104,6 +104,7 @@ namespace Java.Interop
 		static readonly Dictionary<string, Converter<string, Type>> packages = new Dictionary<string, Converter<string, Type>> ();
 		static readonly Dictionary<string, Type> bound = new Dictionary<string, Type> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		static IntPtr getName;
 
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
@@ -137,7 +138,8 @@ namespace Java.Interop
 
 		internal static unsafe Type GetManagedType (IntPtr handle, Type type)
 		{
-			IntPtr getName = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Class"), "getName", "()Ljava/lang/String;");
+			if (getName == IntPtr.Zero)
+				getName = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Class"), "getName", "()Ljava/lang/String;");
 			for (IntPtr c = JNIEnv.GetObjectClass (handle); c != IntPtr.Zero;) {
 				string name = JNIEnv.GetString (JNIEnv.CallObjectMethod (c, getName), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
 				IntPtr super = JNIEnv.GetSuperclass (c);

@@ -97,6 +97,7 @@ namespace Android.Runtime
 			foreach (Java.Lang.Object key in JNIEnv.GetArray (keys, JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object))) {
 				JValue arg = new JValue (key);
 				result [ToManaged (key.Handle)] = ToManaged (JNIEnv.CallObjectMethod (handle, get, &arg), JniHandleOwnership.TransferLocalRef);
+				key.Dispose ();
 			}
 			JNIEnv.DeleteLocalRef (set);
 			JNIEnv.Release (handle, transfer);
@@ -108,8 +109,9 @@ namespace Android.Runtime
 			if (value == null)
 				return IntPtr.Zero;
 			IntPtr type = JNIEnv.FindClass ("java/util/HashMap");
-			IntPtr map = JNIEnv.StartCreateInstance (type, JNIEnv.GetMethodID (type, "<init>", "()V"));
-			JNIEnv.FinishCreateInstance (map, type, JNIEnv.GetMethodID (type, "<init>", "()V"));
+			IntPtr constructor = JNIEnv.GetMethodID (type, "<init>", "()V");
+			IntPtr map = JNIEnv.StartCreateInstance (type, constructor);
+			JNIEnv.FinishCreateInstance (map, type, constructor);
 			IntPtr put = JNIEnv.GetMethodID (type, "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;");
 			JValue* args = stackalloc JValue [2];
 			foreach (DictionaryEntry entry in value) {
